@@ -1,4 +1,3 @@
-using Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.InnerCommon;
 
 namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.BKHCommon
 {
