@@ -15,7 +15,7 @@ namespace Welbetor.IA.iPCS.CENTUMVP.HIS.Wrapper.BKHCommon
         /// </summary>
         private const Int32 BkhMaxPathLen = 260;
 
-        public const int BKH_MAX_PATHLEN = 260;
+        public const int BKH_MAX_PATHLEN = BkhMaxPathLen;
 
         public const string BKH_REG_USERTOP = "USERTOP";
         public const string BKH_REG_CONFIG = "CONFIG";
